@@ -1,0 +1,28 @@
+using System.Windows.Forms;
+using DevExpress.Skins;
+using DevExpress.XtraGauges.Core.Base;
+using DevExpress.XtraGauges.Core.Model;
+using DevExpress.XtraGauges.Win.Gauges.Bar;
+using DevExpress.XtraGauges.Win.Gauges.Linear;
+using DevExpress.XtraGauges.Win.Gauges.CircularHalf;
+using DevExpress.XtraGauges.Win.Gauges.Circular;
+using TalraTor;
+using DevExpress.XtraEditors;
+using PublicInstance;
+
+namespace PriraRio
+{
+    /// <summary>
+    /// Each summary view implements this interface. Callers push both speeds in one call and size
+    /// the host from PreferredWidth.
+    /// </summary>
+    public interface ISummarySpeeds
+    {
+        void UpdateSpeeds(long lSpeedUpload, long lSpeedDownload);
+
+        ISpeedControlInfo DownloadSpeedControlInfo {get;}
+        ISpeedControlInfo UploadSpeedControlInfo { get; }
+
+        int PreferredWidth { get; }
+    }
+}

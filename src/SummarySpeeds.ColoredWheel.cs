@@ -1,0 +1,46 @@
+using System.Windows.Forms;
+using DevExpress.Skins;
+using DevExpress.XtraGauges.Core.Base;
+using DevExpress.XtraGauges.Core.Model;
+using DevExpress.XtraGauges.Win.Gauges.Bar;
+using DevExpress.XtraGauges.Win.Gauges.Linear;
+using DevExpress.XtraGauges.Win.Gauges.CircularHalf;
+using DevExpress.XtraGauges.Win.Gauges.Circular;
+using TalraTor;
+using DevExpress.XtraEditors;
+using PublicInstance;
+
+namespace PriraRio
+{
+    public partial class SummarySpeeds_ColoredWheel : DevExpress.XtraEditors.XtraUserControl, ISummarySpeeds
+    {
+        /// <summary>
+        /// Enrolment walks only the children that exist now, so it must follow InitializeComponent.
+        /// </summary>
+        public SummarySpeeds_ColoredWheel()
+        {
+            InitializeComponent();
+
+            DevExpressControlUtils.EnrolControlsInAutoForegroundColorUpdate(this);
+        }
+
+        /// <summary>
+        /// Each direction has its own gauge, and both are driven through CurrentValueDown.
+        /// </summary>
+        public void UpdateSpeeds(long lSpeedUpload, long lSpeedDownload)
+        {
+            speedControl_Upload.CurrentValueDown = lSpeedUpload;
+            speedControl_Download.CurrentValueDown = lSpeedDownload;
+        }
+
+        public ISpeedControlInfo DownloadSpeedControlInfo => speedControl_Download;
+
+        public ISpeedControlInfo UploadSpeedControlInfo => speedControl_Upload;
+
+        /// <summary>
+        /// The gauges sit in columns 0 and 2. Column 1 lies between them, and its width is
+        /// truncated to whole pixels.
+        /// </summary>
+        public int PreferredWidth => speedControl_Download.Width + speedControl_Upload.Width + (int)tableLayoutPanel1.ColumnStyles[1].Width;
+    }
+}
