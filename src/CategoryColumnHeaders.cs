@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using ValtavexTypes;
+using KillerTypes;
 using DevExpress.XtraEditors;
 using DevExpress.Utils;
 using System.Reflection;

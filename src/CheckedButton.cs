@@ -3,7 +3,6 @@ using System.ComponentModel;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils.Svg;
 using DevExpress.XtraEditors;
-using DevExpress.XtraSplashScreen;
 using KillerTypes;
 
 namespace PriraRio

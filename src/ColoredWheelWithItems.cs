@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using DevExpress.XtraEditors;
 using DevExpress.XtraCharts;
-using RNTypes;
-using RNService;
 
 namespace PriraRio
 {

@@ -3,9 +3,8 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
-using MivaVio;
+using KillerTypes;
 using DevExpress.Utils;
-using MibeDor;
 
 namespace PriraRio
 {

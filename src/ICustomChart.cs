@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using DevExpress.XtraCharts;
-using ZaldeLio;
 
 namespace PriraRio
 {

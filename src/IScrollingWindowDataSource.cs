@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using ZaldeLio;
+using KillerService;
 
 namespace PriraRio
 {

@@ -1,6 +1,6 @@
 using System;
 using System.Drawing;
-using MivaVio;
+using KillerTypes;
 
 namespace PriraRio
 {

@@ -6,18 +6,20 @@ using DevExpress.XtraGauges.Win.Gauges.Bar;
 using DevExpress.XtraGauges.Win.Gauges.Linear;
 using DevExpress.XtraGauges.Win.Gauges.CircularHalf;
 using DevExpress.XtraGauges.Win.Gauges.Circular;
-using TalraTor;
 using DevExpress.XtraEditors;
-using PublicInstance;
 
 namespace PriraRio
 {
     /// <summary>
+    /// Pair of speed gauges updated together.
     /// Each summary view implements this interface. Callers push both speeds in one call and size
     /// the host from PreferredWidth.
     /// </summary>
     public interface ISummarySpeeds
     {
+        /// <summary>
+        /// Upload first, then download.
+        /// </summary>
         void UpdateSpeeds(long lSpeedUpload, long lSpeedDownload);
 
         ISpeedControlInfo DownloadSpeedControlInfo {get;}

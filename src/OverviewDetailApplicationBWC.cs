@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
-using MivaVio;
+using KillerTypes;
 using DevExpress.Utils;
 
 namespace PriraRio

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using PriraRio.Properties;
-using TalraTor.Interfaces.IUserControls.IDevExpress;
 
 namespace PriraRio
 {

@@ -15,7 +15,7 @@ namespace PriraRio
     /// Radio options come from a master list captured at construction; EnabledItems decides how
     /// many of them the group shows.
     /// </summary>
-    public class PriorityItemSelection : DevExpress.XtraEditors.XtraUserControl, TalraTor.Interfaces.IUserControls.IDevExpress.IPriorityItemSelection
+    public class PriorityItemSelection : DevExpress.XtraEditors.XtraUserControl, IPriorityItemSelection
     {
         int _iEnabledItems = 4;
         private const int _iMaxIEnabledItems = 4;

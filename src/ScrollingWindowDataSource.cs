@@ -16,7 +16,6 @@ namespace PriraRio
     private List<INumericItem> _listData = new List<INumericItem>();
     private StatisticsGraphingSamplesHelper _statisticsGraphingSamplesHelper;
     private double _dSum;
-    private const string _strSingletonItem = @"SingletonItem";
 
     public ScrollingWindowDataSource(StatisticsGraphingSamplesHelper statisticsGraphingSamplesHelper, string strSeriesName, string strItemName)
     {
@@ -62,8 +61,9 @@ namespace PriraRio
     private void AddDataFromNumberListData(NumberList numberListData, string strSeriesName)
     {
 
-      // Zero or less means no point is added.
-      int nSamplesToAverage = _statisticsGraphingSamplesHelper.GetSamplesToAverage(_strSingletonItem);
+      // Zero or less means no point is added. The item is due when the helper's counter for its
+      // name reaches the window.
+      int nSamplesToAverage = _statisticsGraphingSamplesHelper.GetSamplesToAverage(_strItemName);
       if (nSamplesToAverage > 0)
       {
         // There must be strictly more samples than the window. Equal counts add nothing.

@@ -11,7 +11,7 @@ namespace PriraRio
     public partial class SpeedControl_ColoredWheel : DevExpress.XtraEditors.XtraUserControl, ISpeedControlInfo
     {
         public int ID { get; set; }
-        public event EventHandler<MivaVio.DataEventArgs<int>> ButtonClicked;
+        public event EventHandler<KillerTypes.DataEventArgs<int>> ButtonClicked;
 
         private long _lCurrentValueDown=0;
         private long _lMaximumValueDown = 100;
@@ -36,7 +36,7 @@ namespace PriraRio
             // raised.
             Default_StyleChanged(null, null);
 
-            MibeDor.DevExpressControlUtils.EnrolControlsInAutoForegroundColorUpdate(this);
+            DevExpressControlUtils.EnrolControlsInAutoForegroundColorUpdate(this);
         }
 
         private void Default_StyleChanged(object sender, EventArgs e)

@@ -8,9 +8,7 @@ using DevExpress.XtraGauges.Win.Gauges.Bar;
 using DevExpress.XtraGauges.Win.Gauges.Linear;
 using DevExpress.XtraGauges.Win.Gauges.CircularHalf;
 using DevExpress.XtraGauges.Win.Gauges.Circular;
-using TalraTor;
 using DevExpress.XtraEditors;
-using PublicInstance;
 using System.Linq;
 
 namespace PriraRio

@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using DevExpress.XtraGauges.Core.Base;
 using DevExpress.XtraGauges.Core.Model;
 using DevExpress.XtraGauges.Win.Gauges.Circular;
-using TalraTor;
 using DevExpress.LookAndFeel;
 using DevExpress.Skins;
 

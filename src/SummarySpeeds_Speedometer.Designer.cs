@@ -2,7 +2,6 @@ using DevExpress.XtraGauges.Core.Base;
 using DevExpress.XtraGauges.Core.Model;
 using DevExpress.XtraGauges.Win.Gauges.Circular;
 using PriraRio.Properties;
-using TalraTor;
 
 namespace PriraRio
 {
