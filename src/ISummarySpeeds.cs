@@ -2,9 +2,6 @@ using System.Windows.Forms;
 using DevExpress.Skins;
 using DevExpress.XtraGauges.Core.Base;
 using DevExpress.XtraGauges.Core.Model;
-using DevExpress.XtraGauges.Win.Gauges.Bar;
-using DevExpress.XtraGauges.Win.Gauges.Linear;
-using DevExpress.XtraGauges.Win.Gauges.CircularHalf;
 using DevExpress.XtraGauges.Win.Gauges.Circular;
 using DevExpress.XtraEditors;
 

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Skins;
-using DevExpress.Skins.Info;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraGauges.Core.Drawing;
 

@@ -1,6 +1,5 @@
 using DevExpress.XtraGauges.Core.Base;
 using DevExpress.XtraGauges.Core.Model;
-using DevExpress.XtraGauges.Win.Gauges.CircularHalf;
 using PriraRio.Properties;
 
 namespace PriraRio
