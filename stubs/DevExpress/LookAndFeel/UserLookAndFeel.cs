@@ -1,6 +1,7 @@
 // Stand-in for the DevExpress library, written from this project's calls; not the DevExpress code.
 using System;
 using System.Drawing;
+using DevExpress.Skins;
 
 namespace DevExpress.LookAndFeel
 {
@@ -15,9 +16,9 @@ namespace DevExpress.LookAndFeel
 
     /// <summary>
     /// A control's look and feel: its own Style, or the Default one while UseDefaultLookAndFeel
-    /// is set. The Default starts in the Skin style.
+    /// is set. The Default starts in the Skin style. Setting Style makes it the control's own.
     /// </summary>
-    public class UserLookAndFeel
+    public class UserLookAndFeel : ISkinProvider
     {
         public static UserLookAndFeel Default { get; } = new UserLookAndFeel(null) { UseDefaultLookAndFeel = false, Style = LookAndFeelStyle.Skin };
 
@@ -38,9 +39,10 @@ namespace DevExpress.LookAndFeel
             get { return _style; }
             set
             {
-                if (_style != value)
+                if (_style != value || _bUseDefault)
                 {
                     _style = value;
+                    _bUseDefault = false;
                     OnStyleChanged();
                 }
             }

@@ -10,4 +10,10 @@ namespace DevExpress.Utils
     public enum WordWrap { Default, Wrap, NoWrap }
 
     public enum Trimming { Default, None, Character, Word, EllipsisCharacter, EllipsisWord, EllipsisPath }
+
+    public enum ToolTipType { Default, Standard, SuperTip }
+
+    public enum ToolTipAnchor { Default, BottomRight, Cursor, Object }
+
+    public enum SvgImageColorizationMode { Default, None, CommonPalette, Full }
 }
