@@ -73,8 +73,7 @@ namespace DevExpress.XtraEditors
             ControlPaint.DrawCheckBox(e.Graphics, box, (Checked ? ButtonState.Checked : ButtonState.Normal) | (Enabled ? 0 : ButtonState.Inactive) | ButtonState.Flat);
             Rectangle text = Rectangle.FromLTRB(box.Right + 4, 0, Width, Height);
             using (StringFormat format = appearance.TextOptions.CreateStringFormat(HorzAlignment.Near, VertAlignment.Center, false))
-            using (Brush brush = new SolidBrush(appearance.ForeColor))
-                e.Graphics.DrawString(Text, appearance.Font, brush, text, format);
+                ContentLayout.DrawText(e.Graphics, Text, appearance.Font, appearance.ForeColor, text, format);
             if (Focused)
                 ControlPaint.DrawFocusRectangle(e.Graphics, Rectangle.Inflate(text, 0, -1));
             base.OnPaint(e);

@@ -28,8 +28,7 @@ namespace DevExpress.XtraEditors
             AppearanceObject appearance = GetViewAppearance();
             DrawBorder(e.Graphics, appearance);
             using (StringFormat format = appearance.TextOptions.CreateStringFormat(HorzAlignment.Near, VertAlignment.Center, false))
-            using (Brush brush = new SolidBrush(appearance.ForeColor))
-                e.Graphics.DrawString(Text, appearance.Font, brush, TextBounds, format);
+                ContentLayout.DrawText(e.Graphics, Text, appearance.Font, appearance.ForeColor, TextBounds, format);
             base.OnPaint(e);
         }
 

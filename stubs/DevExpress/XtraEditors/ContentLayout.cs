@@ -46,6 +46,34 @@ namespace DevExpress.XtraEditors
             return new Size(System.Math.Max(text.Width, image.Width), System.Math.Max(text.Height, image.Height));
         }
 
+        /// <summary>
+        /// Draws text in r. Unwrapped text that is trimmed with an ellipsis is drawn as one wrapped
+        /// line of the font's height instead, which trims the same way and also gets its ellipsis
+        /// under libgdiplus (Mono).
+        /// </summary>
+        public static void DrawText(Graphics graphics, string text, Font font, Color color, Rectangle r, StringFormat format)
+        {
+            if ((format.FormatFlags & StringFormatFlags.NoWrap) != 0 && format.Trimming >= StringTrimming.EllipsisCharacter)
+            {
+                int height = (int)System.Math.Ceiling(font.GetHeight(graphics));
+                if (height < r.Height)
+                {
+                    int y = format.LineAlignment == StringAlignment.Center ? r.Top + (r.Height - height) / 2
+                        : format.LineAlignment == StringAlignment.Far ? r.Bottom - height : r.Top;
+                    r = new Rectangle(r.Left, y, r.Width, height);
+                }
+                using (StringFormat wrapped = (StringFormat)format.Clone())
+                {
+                    wrapped.FormatFlags = (format.FormatFlags & ~StringFormatFlags.NoWrap) | StringFormatFlags.LineLimit;
+                    using (Brush brush = new SolidBrush(color))
+                        graphics.DrawString(text, font, brush, r, wrapped);
+                }
+                return;
+            }
+            using (Brush brush = new SolidBrush(color))
+                graphics.DrawString(text, font, brush, r, format);
+        }
+
         /// <summary>The size of text drawn with this font and format, unbounded or within a width.</summary>
         public static Size MeasureText(string text, Font font, StringFormat format, int width)
         {

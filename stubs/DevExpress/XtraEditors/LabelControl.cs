@@ -7,12 +7,17 @@ using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraEditors
 {
-    /// <summary>Default and None keep the size the label is given; Horizontal fits it to its text; Vertical fits the height to the wrapped text.</summary>
+    /// <summary>
+    /// How an AutoSize label fits its text: Default and Horizontal fit width and height to the
+    /// text on one line, Vertical fits the height to the text wrapped at the width, None keeps the
+    /// size it is given.
+    /// </summary>
     public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
 
     /// <summary>
     /// Shows its text and image, laid out by its appearance (alignment, wrap, trimming; image at
-    /// Appearance.ImageAlign with the text beside it).
+    /// Appearance.ImageAlign with the text beside it). AutoSize (on by default) fits it to them
+    /// as AutoSizeMode says.
     /// </summary>
     public class LabelControl : BaseStyleControl
     {
@@ -25,6 +30,7 @@ namespace DevExpress.XtraEditors
         {
             SetStyle(ControlStyles.Selectable, false);
             TabStop = false;
+            base.AutoSize = true;
             ImageOptions.Changed += (sender, e) => AdjustSize();
             Appearance.Changed += (sender, e) => AdjustSize();
         }
@@ -35,6 +41,12 @@ namespace DevExpress.XtraEditors
         {
             get { return _autoSizeMode; }
             set { _autoSizeMode = value; AdjustSize(); }
+        }
+
+        public override bool AutoSize
+        {
+            get { return base.AutoSize; }
+            set { base.AutoSize = value; AdjustSize(); }
         }
 
         public BorderStyles BorderStyle
@@ -91,22 +103,25 @@ namespace DevExpress.XtraEditors
 
         private void AdjustSize()
         {
-            if (_autoSizeMode == LabelAutoSizeMode.Horizontal || _autoSizeMode == LabelAutoSizeMode.Vertical)
+            if (AutoSize && _autoSizeMode != LabelAutoSizeMode.None)
                 SetBoundsCore(Left, Top, Width, Height, BoundsSpecified.Size);
             Invalidate();
         }
 
         protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
         {
-            if (Dock == DockStyle.None && _autoSizeMode == LabelAutoSizeMode.Horizontal)
+            if (AutoSize && Dock == DockStyle.None)
             {
-                Size best = CalcBestSize();
-                width = best.Width;
-                height = best.Height;
-            }
-            else if (Dock == DockStyle.None && _autoSizeMode == LabelAutoSizeMode.Vertical)
-            {
-                height = CalcBestSize(width).Height;
+                if (_autoSizeMode == LabelAutoSizeMode.Vertical)
+                {
+                    height = CalcBestSize(width).Height;
+                }
+                else if (_autoSizeMode != LabelAutoSizeMode.None)
+                {
+                    Size best = CalcBestSize();
+                    width = best.Width;
+                    height = best.Height;
+                }
             }
             base.SetBoundsCore(x, y, width, height, specified);
         }
@@ -146,8 +161,7 @@ namespace DevExpress.XtraEditors
             }
 
             using (StringFormat format = CreateStringFormat(appearance))
-            using (Brush brush = new SolidBrush(appearance.ForeColor))
-                e.Graphics.DrawString(DisplayText, appearance.Font, brush, bounds, format);
+                ContentLayout.DrawText(e.Graphics, DisplayText, appearance.Font, appearance.ForeColor, bounds, format);
             base.OnPaint(e);
         }
     }

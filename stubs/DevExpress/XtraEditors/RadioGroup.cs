@@ -140,7 +140,6 @@ namespace DevExpress.XtraEditors
             AppearanceObject appearance = GetViewAppearance();
             DrawBorder(e.Graphics, appearance);
             using (StringFormat format = appearance.TextOptions.CreateStringFormat(HorzAlignment.Near, VertAlignment.Center, false))
-            using (Brush brush = new SolidBrush(appearance.ForeColor))
             {
                 for (int i = 0; i < Properties.Items.Count; i++)
                 {
@@ -153,7 +152,7 @@ namespace DevExpress.XtraEditors
                     Rectangle glyph = new Rectangle(x, (Height - GlyphSize) / 2, GlyphSize, GlyphSize);
                     ControlPaint.DrawRadioButton(e.Graphics, glyph, (i == _selectedIndex ? ButtonState.Checked : ButtonState.Normal) | (Enabled ? 0 : ButtonState.Inactive) | ButtonState.Flat);
                     Rectangle textBounds = Rectangle.FromLTRB(glyph.Right + 4, cell.Top, cell.Right, cell.Bottom);
-                    e.Graphics.DrawString(text, appearance.Font, brush, textBounds, format);
+                    ContentLayout.DrawText(e.Graphics, text, appearance.Font, appearance.ForeColor, textBounds, format);
                     if (i == _selectedIndex && Focused && Properties.EnableFocusRect)
                         ControlPaint.DrawFocusRectangle(e.Graphics, Rectangle.FromLTRB(glyph.Left - 1, 1, Math.Min(cell.Right, x + width + 1), Height - 1));
                 }

@@ -138,7 +138,7 @@ namespace DevExpress.XtraEditors
 
         private void ShowValueToolTip()
         {
-            if (!Properties.ShowValueToolTip)
+            if (!Properties.ShowValueToolTip || !IsHandleCreated || FindForm() == null)
                 return;
             TrackBarValueToolTipEventArgs args = new TrackBarValueToolTipEventArgs(new ToolTipControllerShowEventArgs { ToolTip = Value.ToString() });
             BeforeShowValueToolTip?.Invoke(this, args);

@@ -48,8 +48,7 @@ namespace DevExpress.XtraEditors.Drawing
                 content = ContentLayout.Rest(content, image, args.ImageAlign);
             }
             using (StringFormat format = args.Appearance.TextOptions.CreateStringFormat(HorzAlignment.Center, VertAlignment.Center, false))
-            using (Brush brush = new SolidBrush(args.Appearance.ForeColor))
-                args.Graphics.DrawString(args.Text, args.Appearance.Font, brush, content, format);
+                ContentLayout.DrawText(args.Graphics, args.Text, args.Appearance.Font, args.Appearance.ForeColor, content, format);
 
             if (args.Focused)
                 DrawFocusRect(args, Rectangle.Inflate(args.Bounds, -2, -2));
