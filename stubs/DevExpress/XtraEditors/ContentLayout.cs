@@ -55,13 +55,10 @@ namespace DevExpress.XtraEditors
         {
             if ((format.FormatFlags & StringFormatFlags.NoWrap) != 0 && format.Trimming >= StringTrimming.EllipsisCharacter)
             {
-                int height = (int)System.Math.Ceiling(font.GetHeight(graphics));
-                if (height < r.Height)
-                {
-                    int y = format.LineAlignment == StringAlignment.Center ? r.Top + (r.Height - height) / 2
-                        : format.LineAlignment == StringAlignment.Far ? r.Bottom - height : r.Top;
-                    r = new Rectangle(r.Left, y, r.Width, height);
-                }
+                int height = (int)System.Math.Ceiling(graphics.MeasureString("Ag", font).Height);
+                int y = format.LineAlignment == StringAlignment.Center ? r.Top + (r.Height - height) / 2
+                    : format.LineAlignment == StringAlignment.Far ? r.Bottom - height : r.Top;
+                r = new Rectangle(r.Left, y, r.Width, height);
                 using (StringFormat wrapped = (StringFormat)format.Clone())
                 {
                     wrapped.FormatFlags = (format.FormatFlags & ~StringFormatFlags.NoWrap) | StringFormatFlags.LineLimit;
