@@ -12,7 +12,7 @@ namespace DevExpress.LookAndFeel
         {
         }
 
-        public ObjectPainter Button
+        internal ObjectPainter Button
         {
             get { return _button ?? (_button = CreateButtonPainter()); }
         }
@@ -48,7 +48,7 @@ namespace DevExpress.LookAndFeel
             new BaseLookAndFeelPainters(null),
         };
 
-        public static BaseLookAndFeelPainters GetPainter(UserLookAndFeel lookAndFeel)
+        internal static BaseLookAndFeelPainters GetPainter(UserLookAndFeel lookAndFeel)
         {
             return painters[(int)lookAndFeel.ActiveStyle];
         }

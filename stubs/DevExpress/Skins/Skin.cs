@@ -12,7 +12,7 @@ namespace DevExpress.Skins
     public static class CommonSkins
     {
         /// <summary>Name of the element a skinned panel is drawn with.</summary>
-        public const string SkinGroupPanel = "GroupPanel";
+        internal const string SkinGroupPanel = "GroupPanel";
 
         private static readonly Skin _skin = new Skin();
 

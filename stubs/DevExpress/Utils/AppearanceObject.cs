@@ -28,7 +28,7 @@ namespace DevExpress.Utils
             TextOptions = new TextOptions(this);
         }
 
-        public event EventHandler Changed;
+        internal event EventHandler Changed;
 
         public AppearanceOptions Options { get; }
 
@@ -92,7 +92,7 @@ namespace DevExpress.Utils
         }
 
         /// <summary>The font to draw with: this appearance's font or the given one, with the deltas applied.</summary>
-        public Font GetFont(Font fallback)
+        internal Font GetFont(Font fallback)
         {
             Font font = (Options.UseFont && _font != null) ? _font : fallback;
             if (_fontSizeDelta == 0 && _fontStyleDelta == FontStyle.Regular)
@@ -208,7 +208,7 @@ namespace DevExpress.Utils
         /// A StringFormat for these options; where an option is Default (or the options are not in
         /// use) the given control default is taken.
         /// </summary>
-        public StringFormat CreateStringFormat(HorzAlignment hDefault, VertAlignment vDefault, bool bWrapDefault)
+        internal StringFormat CreateStringFormat(HorzAlignment hDefault, VertAlignment vDefault, bool bWrapDefault)
         {
             bool bUse = _owner.Options.UseTextOptions;
             HorzAlignment h = (bUse && _hAlignment != HorzAlignment.Default) ? _hAlignment : hDefault;

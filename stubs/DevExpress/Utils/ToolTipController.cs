@@ -17,7 +17,7 @@ namespace DevExpress.Utils
         public int SuperTipMaxWidth { get; set; }
 
         /// <summary>Sets (or with null or empty text, clears) the tip shown over the control.</summary>
-        public void SetToolTip(Control control, string text)
+        internal void SetToolTip(Control control, string text)
         {
             _toolTip.SetToolTip(control, text);
         }

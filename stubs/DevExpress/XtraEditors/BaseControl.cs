@@ -100,13 +100,13 @@ namespace DevExpress.XtraEditors
         }
 
         /// <summary>Where the mouse leaves the control: hot while over it, pressed while the left button is down on it.</summary>
-        protected ObjectState State
+        internal ObjectState State
         {
             get { return !Enabled ? ObjectState.Disabled : _bPressed ? ObjectState.Pressed : _bHot ? ObjectState.Hot : ObjectState.Normal; }
         }
 
         /// <summary>Makes the control take its BackColor and ForeColor from this appearance and repaint on its changes.</summary>
-        protected void UseAppearance(AppearanceObject appearance)
+        internal void UseAppearance(AppearanceObject appearance)
         {
             _appearance = appearance;
             appearance.Changed += (sender, e) =>
@@ -193,7 +193,7 @@ namespace DevExpress.XtraEditors
         public AppearanceObject AppearancePressed { get; } = new AppearanceObject();
 
         /// <summary>The appearance of the current state, filled in from the normal one and the control's font and colours.</summary>
-        protected AppearanceObject GetViewAppearance()
+        internal AppearanceObject GetViewAppearance()
         {
             ObjectState state = State;
             AppearanceObject stateAppearance = state == ObjectState.Disabled ? AppearanceDisabled

@@ -49,7 +49,7 @@ namespace DevExpress.XtraEditors
             TabStop = bFocusable;
         }
 
-        protected virtual EditProperties CreateProperties()
+        internal virtual EditProperties CreateProperties()
         {
             return new EditProperties(this);
         }
@@ -61,7 +61,7 @@ namespace DevExpress.XtraEditors
         }
 
         /// <summary>The appearance of the current state (disabled, read-only, focused or normal), filled in from the normal one.</summary>
-        protected AppearanceObject GetViewAppearance()
+        internal AppearanceObject GetViewAppearance()
         {
             EditProperties p = PropertiesCore;
             AppearanceObject state = !Enabled ? p.AppearanceDisabled : p.ReadOnly ? p.AppearanceReadOnly : Focused ? p.AppearanceFocused : p.Appearance;
@@ -69,7 +69,7 @@ namespace DevExpress.XtraEditors
         }
 
         /// <summary>Draws the editor's border (none for NoBorder) in the appearance's border colour.</summary>
-        protected void DrawBorder(Graphics graphics, AppearanceObject appearance)
+        internal void DrawBorder(Graphics graphics, AppearanceObject appearance)
         {
             if (PropertiesCore.BorderStyle == BorderStyles.NoBorder)
                 return;
@@ -89,12 +89,12 @@ namespace DevExpress.XtraEditors
         private bool _bReadOnly;
         private bool _bAllowFocused = true;
 
-        public EditProperties(BaseEdit owner)
+        internal EditProperties(BaseEdit owner)
         {
             Owner = owner;
         }
 
-        protected BaseEdit Owner { get; }
+        internal BaseEdit Owner { get; }
 
         public AppearanceObject Appearance { get; } = new AppearanceObject();
 

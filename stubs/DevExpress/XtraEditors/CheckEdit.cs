@@ -41,7 +41,7 @@ namespace DevExpress.XtraEditors
             set { Properties.Caption = value; }
         }
 
-        protected override EditProperties CreateProperties()
+        internal override EditProperties CreateProperties()
         {
             return new CheckEditProperties(this);
         }
@@ -84,7 +84,7 @@ namespace DevExpress.XtraEditors
     {
         private string _caption = "";
 
-        public CheckEditProperties(CheckEdit owner) : base(owner)
+        internal CheckEditProperties(CheckEdit owner) : base(owner)
         {
         }
 

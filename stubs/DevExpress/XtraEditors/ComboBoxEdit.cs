@@ -32,7 +32,7 @@ namespace DevExpress.XtraEditors
             base.OnPaint(e);
         }
 
-        protected virtual Rectangle TextBounds
+        internal virtual Rectangle TextBounds
         {
             get { return Rectangle.Inflate(ClientRectangle, -3, -2); }
         }
@@ -81,7 +81,7 @@ namespace DevExpress.XtraEditors
             }
         }
 
-        protected override EditProperties CreateProperties()
+        internal override EditProperties CreateProperties()
         {
             return new ComboBoxProperties(this);
         }
@@ -101,7 +101,7 @@ namespace DevExpress.XtraEditors
             EditValue = EditValue;
         }
 
-        protected override Rectangle TextBounds
+        internal override Rectangle TextBounds
         {
             get { return Rectangle.Inflate(new Rectangle(0, 0, Width - ButtonWidth, Height), -3, -2); }
         }
@@ -133,7 +133,7 @@ namespace DevExpress.XtraEditors
         }
 
         /// <summary>Opens the list under the editor, at most DropDownRows rows high.</summary>
-        public void ShowPopup()
+        private void ShowPopup()
         {
             ListBox list = new ListBox { BorderStyle = BorderStyle.None, IntegralHeight = false, Font = Font };
             foreach (object item in Properties.Items)
@@ -164,7 +164,7 @@ namespace DevExpress.XtraEditors
 
     public class ComboBoxProperties : EditProperties
     {
-        public ComboBoxProperties(ComboBoxEdit owner) : base(owner)
+        internal ComboBoxProperties(ComboBoxEdit owner) : base(owner)
         {
             Items = new ComboBoxItemCollection(owner);
             Buttons = new EditorButtonCollection((sender, e) => owner.Invalidate());

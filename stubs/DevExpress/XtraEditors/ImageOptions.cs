@@ -14,7 +14,7 @@ namespace DevExpress.XtraEditors
         private Size _svgImageSize;
         private Image _image;
 
-        public event EventHandler Changed;
+        internal event EventHandler Changed;
 
         public SvgImage SvgImage
         {
@@ -48,7 +48,7 @@ namespace DevExpress.XtraEditors
             return Size.Empty;
         }
 
-        protected void OnChanged()
+        private protected void OnChanged()
         {
             Changed?.Invoke(this, EventArgs.Empty);
         }

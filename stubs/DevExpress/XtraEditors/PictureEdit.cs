@@ -38,7 +38,7 @@ namespace DevExpress.XtraEditors
         /// <summary>Whether to draw through DirectX; the stand-in always draws with GDI+.</summary>
         public DefaultBoolean UseDirectXPaint { get; set; }
 
-        protected override EditProperties CreateProperties()
+        internal override EditProperties CreateProperties()
         {
             return new PictureEditProperties(this);
         }
@@ -61,7 +61,7 @@ namespace DevExpress.XtraEditors
     {
         private PictureSizeMode _sizeMode;
 
-        public PictureEditProperties(PictureEdit owner) : base(owner)
+        internal PictureEditProperties(PictureEdit owner) : base(owner)
         {
         }
 

@@ -94,7 +94,7 @@ namespace DevExpress.XtraEditors
             }
         }
 
-        protected override EditProperties CreateProperties()
+        internal override EditProperties CreateProperties()
         {
             return new RadioGroupProperties(this);
         }
@@ -165,7 +165,7 @@ namespace DevExpress.XtraEditors
     {
         private HorzAlignment _glyphAlignment;
 
-        public RadioGroupProperties(RadioGroup owner) : base(owner)
+        internal RadioGroupProperties(RadioGroup owner) : base(owner)
         {
             Items = new RadioGroupItemCollection(owner);
         }

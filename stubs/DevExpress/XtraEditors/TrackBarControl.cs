@@ -43,7 +43,7 @@ namespace DevExpress.XtraEditors
             get { return (TrackBarProperties)PropertiesCore; }
         }
 
-        public TrackBarViewInfo ViewInfo
+        protected TrackBarViewInfo ViewInfo
         {
             get { return new TrackBarViewInfo(this); }
         }
@@ -61,7 +61,7 @@ namespace DevExpress.XtraEditors
             set { Value = value == null ? Properties.Minimum : Convert.ToInt32(value); }
         }
 
-        protected override EditProperties CreateProperties()
+        internal override EditProperties CreateProperties()
         {
             return new TrackBarProperties(this);
         }
@@ -175,7 +175,7 @@ namespace DevExpress.XtraEditors
         private int _tickFrequency = 1;
         private TickStyle _tickStyle = TickStyle.BottomRight;
 
-        public TrackBarProperties(TrackBarControl owner) : base(owner)
+        internal TrackBarProperties(TrackBarControl owner) : base(owner)
         {
         }
 
@@ -227,7 +227,7 @@ namespace DevExpress.XtraEditors.ViewInfo
     {
         private const int ThumbWidth = 10;
 
-        public TrackBarViewInfo(TrackBarControl owner)
+        internal TrackBarViewInfo(TrackBarControl owner)
         {
             Rectangle client = owner.ClientRectangle;
             TrackLineRect = new Rectangle(client.Left + ThumbWidth / 2 + 2, client.Top + client.Height / 2 - 2, Math.Max(0, client.Width - ThumbWidth - 4), 4);
@@ -238,6 +238,6 @@ namespace DevExpress.XtraEditors.ViewInfo
 
         public Rectangle TrackLineRect { get; }
 
-        public Rectangle ThumbRect { get; }
+        internal Rectangle ThumbRect { get; }
     }
 }

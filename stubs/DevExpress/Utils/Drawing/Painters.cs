@@ -29,7 +29,7 @@ namespace DevExpress.Utils.Drawing
         public abstract void DrawObject(ObjectInfoArgs e);
 
         /// <summary>Fills the bounds (two colours give a vertical gradient) and draws a one-pixel border unless there is none.</summary>
-        protected static void DrawFace(ObjectInfoArgs e, Color back, Color back2, Color border)
+        private protected static void DrawFace(ObjectInfoArgs e, Color back, Color back2, Color border)
         {
             Rectangle r = e.Bounds;
             if (r.Width <= 0 || r.Height <= 0)
@@ -51,12 +51,12 @@ namespace DevExpress.Utils.Drawing
             }
         }
 
-        protected static Color BackColorOf(ObjectInfoArgs e, Color fallback)
+        private protected static Color BackColorOf(ObjectInfoArgs e, Color fallback)
         {
             return e.Appearance.Options.UseBackColor ? e.Appearance.BackColor : fallback;
         }
 
-        protected static Color BorderColorOf(ObjectInfoArgs e, Color fallback)
+        private protected static Color BorderColorOf(ObjectInfoArgs e, Color fallback)
         {
             return e.Appearance.Options.UseBorderColor ? e.Appearance.BorderColor : fallback;
         }

@@ -19,12 +19,12 @@ namespace DevExpress.XtraEditors.Controls
     {
         private bool _bVisible = true;
 
+        /// <summary>The stand-in draws every kind as the drop-down arrow.</summary>
         public EditorButton(ButtonPredefines kind)
         {
-            Kind = kind;
         }
 
-        /// <summary>The full form the designer writes; of its settings the stand-in keeps the kind and visibility.</summary>
+        /// <summary>The full form the designer writes; of its settings the stand-in keeps the visibility.</summary>
         public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft,
             EditorButtonImageOptions imageOptions, KeyShortcut shortcut, SerializableAppearanceObject appearance,
             SerializableAppearanceObject appearanceHovered, SerializableAppearanceObject appearancePressed,
@@ -35,8 +35,6 @@ namespace DevExpress.XtraEditors.Controls
         }
 
         internal event EventHandler Changed;
-
-        public ButtonPredefines Kind { get; }
 
         public bool Visible
         {

@@ -22,7 +22,7 @@ namespace DevExpress.XtraEditors.ViewInfo
         }
 
         /// <summary>The painter the button is drawn with (from GetButtonPainter).</summary>
-        public EditorButtonPainter ButtonPainter
+        internal EditorButtonPainter ButtonPainter
         {
             get { return GetButtonPainter(); }
         }
