@@ -99,7 +99,7 @@ namespace DevExpress.XtraEditors
             ActiveToolTipController.SetToolTip(this, _bShowToolTips ? _toolTip : null);
         }
 
-        /// <summary>Where the mouse leaves the control: hot while over it, pressed while the left button is down on it.</summary>
+        /// <summary>The state to draw: disabled, pressed (left button down on it), hot (mouse over it) or normal.</summary>
         internal ObjectState State
         {
             get { return !Enabled ? ObjectState.Disabled : _bPressed ? ObjectState.Pressed : _bHot ? ObjectState.Hot : ObjectState.Normal; }

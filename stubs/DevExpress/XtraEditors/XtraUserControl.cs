@@ -18,7 +18,7 @@ namespace DevExpress.XtraEditors
             {
                 base.BackColor = Appearance.Options.UseBackColor ? Appearance.BackColor : Color.Empty;
                 base.ForeColor = Appearance.Options.UseForeColor ? Appearance.ForeColor : Color.Empty;
-                base.Font = (Appearance.Options.UseFont && Appearance.Font != null) ? Appearance.Font : null;
+                base.Font = Appearance.Options.UseFont ? Appearance.Font : null;
             };
         }
 
