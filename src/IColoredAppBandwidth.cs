@@ -5,7 +5,6 @@ using DevExpress.Skins;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Drawing;
-using DevExpress.XtraEditors.Registrator;
 
 namespace PriraRio
 {
