@@ -82,7 +82,7 @@ namespace DevExpress.Accessibility
             Grid = grid;
         }
 
-        public IAccessibleGrid Grid { get; }
+        protected IAccessibleGrid Grid { get; }
 
         public abstract BaseAccessible CreateChild(int index);
 
