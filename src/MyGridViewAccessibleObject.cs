@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Scrolling;
 using DevExpress.Accessibility;
 
