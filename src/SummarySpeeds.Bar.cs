@@ -87,7 +87,7 @@ namespace PriraRio
             }
         }
 
-        public int PreferredWidth => _arrraySpeedControl[_NumberEnabled - 1].Location.Y + _arrraySpeedControl[_NumberEnabled - 1].Size.Width;
+        public int PreferredWidth => _arrraySpeedControl[_NumberEnabled - 1].Location.X + _arrraySpeedControl[_NumberEnabled - 1].Size.Width;
 
         public ISpeedControlInfo this[int iIndex]
         {

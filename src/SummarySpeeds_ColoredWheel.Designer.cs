@@ -43,6 +43,9 @@ namespace PriraRio
             // tableLayoutPanel1
             // 
             resources.ApplyResources(this.tableLayoutPanel1, "tableLayoutPanel1");
+            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tableLayoutPanel1.Controls.Add(this.speedControl_Upload, 0, 0);
             this.tableLayoutPanel1.Controls.Add(this.speedControl_Download, 2, 0);
             this.tableLayoutPanel1.Name = "tableLayoutPanel1";

@@ -42,8 +42,11 @@ namespace PriraRio
             // tableLayoutPanel1
             // 
             resources.ApplyResources(this.tableLayoutPanel1, "tableLayoutPanel1");
+            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 10F));
+            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tableLayoutPanel1.Controls.Add(this.speedControl_Download, 0, 0);
-            this.tableLayoutPanel1.Controls.Add(this.speedControl_Upload, 1, 0);
+            this.tableLayoutPanel1.Controls.Add(this.speedControl_Upload, 2, 0);
             this.tableLayoutPanel1.Name = "tableLayoutPanel1";
             // 
             // speedControl_Download
