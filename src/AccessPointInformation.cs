@@ -6,16 +6,15 @@ namespace PriraRio
 {
     public partial class AccessPointInformation : DevExpress.XtraEditors.XtraUserControl, IAccessPointInformation
     {
-        private bool                _bConnected;
+        private bool                _bConnected = true;
         private int                 _iScore;
 
         public AccessPointInformation()
         {
             InitializeComponent();
             PriraRio.DevExpressControlUtils.EnrolControlsInAutoForegroundColorUpdate(this);
-            // Because _bConnected already starts false, this assignment passes the setter's guard
-            // only if the value differs, so it changes nothing here: the connected section's
-            // visibility and the control's height stay as the designer left them.
+            // The designer lays out the connected section, which is what _bConnected starts as, so
+            // this hides it and sizes the control for disconnected mode.
             ConnectedMode = false;
         }
 
@@ -91,7 +90,7 @@ namespace PriraRio
                 this.MinimumSize = new Size(this.MinimumSize.Width, tableLayoutPanel_ConnectedProperties.Location.Y + tableLayoutPanel_ConnectedProperties.Height + Margin.Bottom);
                 // Size is set as well as MinimumSize because a minimum alone never shrinks the
                 // control when leaving connected mode.
-                Size = new Size(this.MinimumSize.Width, this.MinimumSize.Height);
+                Size = new Size(this.Width, this.MinimumSize.Height);
             }
             else
             {
@@ -99,7 +98,7 @@ namespace PriraRio
                 // and the table fall below the visible area. E.g. heading at Y 300 with margin 3
                 // gives 303.
                 this.MinimumSize = new Size(this.MinimumSize.Width, labelControl_label_ConnectedProperties.Location.Y + Margin.Bottom);
-                Size = new Size(this.MinimumSize.Width, this.MinimumSize.Height);
+                Size = new Size(this.Width, this.MinimumSize.Height);
             }
         }
 

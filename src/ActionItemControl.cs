@@ -234,8 +234,8 @@ namespace PriraRio
         {
             get
             {
-                // This is rebuilt from the actual button visibility on every read and stored back,
-                // so NotificationInfoType counts whatever was last read or set here.
+                // This is rebuilt from the actual button visibility on every read and stored back;
+                // NotificationInfoType counts the buttons through it.
                 int iButtonCount = (simpleButton1.Visible == true ? 1 : 0)
                                 + (simpleButton2_1.Visible == true ? 1 : 0)
                                 + (simpleButton2_2.Visible == true ? 1 : 0);
@@ -328,7 +328,7 @@ namespace PriraRio
                 // example, two buttons plus a checkbox gives String | TwoButton | Checkbox.
                 NotificationActionInfoType eType = NotificationActionInfoType.String;
 
-                int iButtonCount = _bButtonVisibleArray.Length;
+                int iButtonCount = ButtonVisible.Length;
                 if (iButtonCount == 2)
                 {
                     eType |= NotificationActionInfoType.TwoButton;

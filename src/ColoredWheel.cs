@@ -144,8 +144,8 @@ namespace PriraRio
         {
             if (iIndex < 0 || iIndex >= _iItemCount) { throw new IndexOutOfRangeException(); }
 
-            // Only the point colour is set. The colour arrays that GetItemColor and
-            // GetItemDisabledColor read are not updated here.
+            _cItemColor[iIndex] = colorItem;
+            _cItemColorDisabled[iIndex] = colorItemDisabled;
             _seriesPoints[iIndex].Color = colorItem;
         }
 

@@ -24,6 +24,8 @@ namespace PriraRio
 
             // The list is still empty here, so this hides the drop-down button.
             UpdateComboBoxButtonVisibility();
+
+            this.comboBoxEdit_Networks.SelectedIndexChanged += ComboBoxEdit_Networks_SelectedIndexChanged;
         }
 
 
@@ -41,15 +43,15 @@ namespace PriraRio
         public event EventHandler<DataEventArgs<int>> SelectedNetworkChanged;
 
         /// <summary>
-        /// The setters below also assign SelectedIndex, so this can fire without user input. The
-        /// index is -1 after an empty list is assigned.
+        /// The setters below also assign SelectedIndex, so this can fire without user input. It
+        /// carries the selected network's ID, and is not raised while nothing is selected.
         /// </summary>
         private void ComboBoxEdit_Networks_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (this.SelectedNetworkChanged != null)
+            if (this.SelectedNetworkChanged != null && this.SelectedNetwork != null && this.comboBoxEdit_Networks.SelectedIndex >= 0)
             {
                 this.SelectedNetworkChanged.Invoke(
-                    this, new DataEventArgs<int>(this.comboBoxEdit_Networks.SelectedIndex));
+                    this, new DataEventArgs<int>(this.SelectedNetwork.ID));
             }
         }
 

@@ -89,8 +89,8 @@ namespace PriraRio
 		//--------------------------------------------------------------------------------
 		private void UpdateWidth()
 		{
-			// Width only shrinks in summary mode; leaving summary mode does not restore the
-			// detailed width, so the caller must reset it.
+			// Width only shrinks in summary mode; SummaryView restores the detailed width when
+			// summary mode ends.
 			if (_bSummaryView)
 			{
 				Size newSize = _controlRightMostVisibleInSummary.CalcBestSize();
@@ -408,6 +408,10 @@ namespace PriraRio
 				if (this._bSummaryView)
 				{
 					this.UpdateWidth();
+				}
+				else
+				{
+					this.Width = _widthDetailedView;
 				}
 
 				// Description: In summary mode, make sure to turn off the visibility of all controls, sliders and buttons that are not required. In detailed

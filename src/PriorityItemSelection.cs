@@ -40,15 +40,15 @@ namespace PriraRio
 
             DevExpressControlUtils.EnrolControlsInAutoForegroundColorUpdate(this);
 
-            // The designer's four items become the master list and the group is emptied.
-            // EnabledItems then reports 4 while nothing is shown until EnabledItems is assigned.
+            // The designer's four items become the master list, and the group is rebuilt from it
+            // so that it shows the EnabledItems it reports.
             _iEnabledItems = radioGroup1.Properties.Items.Count;
             foreach (RadioGroupItem radioGroupItem in radioGroup1.Properties.Items)
             {
                 _listRadioGroupItem.Add(radioGroupItem);
             }
 
-            radioGroup1.Properties.Items.Clear();
+            EnabledItems = _iEnabledItems;
             _bUpdating = false;
         }
 
@@ -71,7 +71,7 @@ namespace PriraRio
                 // Selection set from code never raises SelectionChanged; only user changes do.
                 _bUpdating = true;
                 // -1 passes through to clear the selection; other values are raised to 0 and
-                // capped at the item count.
+                // capped at the last item.
                 if (value == -1)
                     radioGroup1.SelectedIndex = value;
                 else
@@ -80,7 +80,7 @@ namespace PriraRio
                     int iMinZero = Math.Max(0, value);
 
                     // Ensure its not above item max.
-                    iMinZero = Math.Min(radioGroup1.Properties.Items.Count, iMinZero);
+                    iMinZero = Math.Min(radioGroup1.Properties.Items.Count - 1, iMinZero);
 
                     radioGroup1.SelectedIndex = iMinZero;
                 }
