@@ -38,7 +38,7 @@ namespace PriraRio.Example
             var columnHeaders = new ColumnHeaders();
             columnHeaders.SetColumnImageSate(ColumnNumbers.DownloadSpeed, ColumnHeaderButton.ImageState.eImageDOWN);
             var categoryColumnHeaders = new CategoryColumnHeaders();
-            categoryColumnHeaders.SetColumnImageSate(ColumnNumbers.Priority, ColumnHeaderButton.ImageState.eImageUP);
+            categoryColumnHeaders.SetColumnImageSate((ColumnNumbers)CategoryColumnNumbers.Priority, ColumnHeaderButton.ImageState.eImageUP);
 
             var row = new OverviewDetailApplicationBWC { Text = "Browser", CategoryName = "Web", Priority = 3 };
             row.MaxBandwidthUsageDown = row.MaxBandwidthUsageUp = 100000000;

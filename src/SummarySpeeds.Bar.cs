@@ -56,6 +56,8 @@ namespace PriraRio
 
             if (_NumberEnabled != iNumberToEnable)
             {
+                // Read before the changes below lay the table out again, which cuts Bar1 to its row.
+                int iBarHeight = speedControl_Bar1.Height;
                 _NumberEnabled = iNumberToEnable;
 
                 if (_NumberEnabled > _arrraySpeedControl.Count()) _NumberEnabled = _arrraySpeedControl.Count();
@@ -81,9 +83,9 @@ namespace PriraRio
 
                 // Every row is assumed to be as tall as Bar1. For example, 2 rows of 40 px give
                 // 90.
-                tableLayoutPanel1.Height = speedControl_Bar1.Height * _NumberEnabled + 10;
+                tableLayoutPanel1.Height = iBarHeight * _NumberEnabled + 10;
 
-                Height = speedControl_Bar1.Height * _NumberEnabled + 10;
+                Height = iBarHeight * _NumberEnabled + 10;
             }
         }
 

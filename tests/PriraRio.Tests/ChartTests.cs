@@ -134,6 +134,29 @@ namespace PriraRio.Tests
         }
 
         [Fact]
+        public void ColoredWheels_ShowTheirDisabledColoursWhenDisabled()
+        {
+            var items = new ColoredWheelWithItems();
+            items.SetItemTitle(0, "Games");
+            items.SetItemColor(0, Color.Red, Color.Gray);
+            var wheel = new ColoredWheel { Text = "37", Location = new Point(0, 400) };
+            var panel = new System.Windows.Forms.Panel { Size = new Size(1000, 800) };
+            panel.Controls.AddRange(new System.Windows.Forms.Control[] { items, wheel });
+            using (Ui.Show(panel))
+            {
+                items.Enabled = false;
+                wheel.Enabled = false;
+                var swatch = Ui.Child<LabelControl>(items, "labelControl_Indicator1");
+                Assert.Equal(Color.Gray.ToArgb(), Art.Screen(swatch).GetPixel(swatch.Width / 2, swatch.Height / 2).ToArgb());
+
+                Bitmap text = Art.Screen(Ui.Child<LabelControl>(wheel, "labelControl_Text"));
+                var colours = Enumerable.Range(0, text.Width * text.Height).Select(i => text.GetPixel(i % text.Width, i / text.Width).ToArgb()).ToList();
+                Assert.Contains(SystemColors.GrayText.ToArgb(), colours);
+                Assert.DoesNotContain(Color.Black.ToArgb(), colours);
+            }
+        }
+
+        [Fact]
         public void ColoredWheelWithItems_RejectsTooLongArraysAndBadIndexes()
         {
             var wheel = new ColoredWheelWithItems();

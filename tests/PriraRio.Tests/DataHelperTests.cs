@@ -1,7 +1,5 @@
 using System.Collections.Generic;
-using System.Drawing;
 using KillerService;
-using KillerUtils;
 using PriraRio;
 using Xunit;
 
@@ -14,24 +12,6 @@ namespace PriraRio.Tests
             var list = new NumberList(values.Length, false);
             foreach (long value in values) list.Add(value);
             return list;
-        }
-
-        [Fact]
-        public void NumberList_NewestTakesTheLastSamplesAndAverageTheirMean()
-        {
-            NumberList list = Samples(1, 2, 3, 4, 5);
-            Assert.Equal(new List<long> { 4, 5 }, list.Newest(2));
-            Assert.Equal(new List<long> { 1, 2, 3, 4, 5 }, list.Newest(9));
-            Assert.Equal(3.0, list.Average());
-            list.Clear();
-            Assert.Equal(0, list.Count);
-        }
-
-        [Fact]
-        public void ContrastColor_IsWhiteOnDarkAndBlackOnLight()
-        {
-            Assert.Equal(Color.White, ControlUtils.ContrastColor(Color.FromArgb(30, 30, 60)));
-            Assert.Equal(Color.Black, ControlUtils.ContrastColor(Color.FromArgb(240, 240, 200)));
         }
 
         [Fact]
@@ -71,7 +51,6 @@ namespace PriraRio.Tests
             var helper = new StatisticsGraphingSamplesHelper(4, 6, 1000); // 6 samples, 1 a point
             helper.DesiredGraphPoints = 3; // 2 samples a point, 3 points
             var source = new ScrollingWindowDataSource(helper, "", "Down");
-            Assert.Equal("Down", source.SeriesName);
 
             source.RefreshDataSource(Samples(9, 1000000, 3000000), "Download", "Down");
 

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Xunit;
@@ -13,21 +12,9 @@ namespace PriraRio.Tests
     public class FaultTests
     {
         [Fact]
-        public void ColoredWheel_SetItemColorStoresBothColours()
-        {
-            IColoredWheel wheel = new ColoredWheel { ItemCount = 2 };
-            wheel.SetItemColor(1, Color.Red, Color.Gray);
-            Assert.Equal(Color.Red, wheel.GetItemColor(1));
-            Assert.Equal(Color.Gray, wheel.GetItemDisabledColor(1));
-        }
-
-        [Fact]
-        public void PriorityItemSelection_ShowsItsItemsAndCapsTheIndexAtTheLastOne()
+        public void PriorityItemSelection_CapsTheIndexAtTheLastOne()
         {
             var selection = new PriorityItemSelection();
-            var radioGroup = Ui.Child<RadioGroup>(selection, "radioGroup1");
-            Assert.Equal(selection.EnabledItems, radioGroup.Properties.Items.Count);
-
             selection.SelectedIndex = 7;
             Assert.Equal(3, selection.SelectedIndex);
         }

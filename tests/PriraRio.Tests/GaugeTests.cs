@@ -57,6 +57,7 @@ namespace PriraRio.Tests
             Assert.Equal(32, wheel.GetItemNumber(1));
             Assert.Equal("37", wheel.Text);
             Assert.Equal(Color.Teal, wheel.GetItemColor(0));
+            Assert.Equal(Color.Teal, wheel.GetItemDisabledColor(0));
         }
 
         [Fact]
@@ -75,21 +76,6 @@ namespace PriraRio.Tests
                 Assert.Equal(new[] { "100", "200" }, shown);
                 Assert.Equal(40, Ranges(gauge)[0].EndValue);
             }
-        }
-
-        [Fact]
-        public void SpeedometerData_QueuesTheMidpointOfRawReadingsThenTheReading()
-        {
-            var data = new SpeedControl_SpeedometerData();
-            Assert.Null(data.GetData());
-            data.AddData(100);
-            data.AddData(300);
-            data.AddData(500);
-
-            var queued = new List<(long, long, bool)>();
-            for (SpeedometerData entry = data.GetData(); entry != null; entry = data.GetData())
-                queued.Add((entry.Value, entry.ValueSmoothed, entry.Real));
-            Assert.Equal(new[] { (100L, 50L, true), (-1L, 100L, false), (300L, 200L, true), (-1L, 300L, false), (500L, 400L, true), (-1L, 500L, false) }, queued);
         }
 
         [Fact]

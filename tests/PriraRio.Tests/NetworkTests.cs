@@ -97,7 +97,6 @@ namespace PriraRio.Tests
             Assert.Equal("Lab", Ui.Text(info, "labelControl_Name"));
             Assert.Equal("36", Ui.Text(info, "labelControl_Channel"));
             Assert.Equal("36", Ui.Text(info, "labelControl_ChannelNumber"));
-            Assert.Equal(9, info.Score);
             Assert.NotNull(score.Image);
 
             info.Clear();

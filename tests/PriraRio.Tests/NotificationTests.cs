@@ -124,9 +124,15 @@ namespace PriraRio.Tests
         public void PerformanceStatus_PaintsTheHighlightBorderOnlyWhenVisible()
         {
             var status = new PerformanceStatus { HighlightBorderColor = Color.Red };
-            Assert.NotEqual(Color.Red.ToArgb(), Art.Pixel(status, 1, status.Height / 2));
-            status.HighlightBorderVisible = true;
-            Assert.Equal(Color.Red.ToArgb(), Art.Pixel(status, 1, status.Height / 2));
+            using (Ui.Show(status))
+            {
+                int w = status.Width, h = status.Height;
+                var edges = new[] { new Point(1, h / 2), new Point(w - 2, h / 2), new Point(w / 2, 1), new Point(w / 2, h - 2) };
+                Assert.DoesNotContain(edges, p => Art.Screen(status).GetPixel(p.X, p.Y).ToArgb() == Color.Red.ToArgb());
+                status.HighlightBorderVisible = true;
+                Bitmap screen = Art.Screen(status);
+                Assert.All(edges, p => Assert.Equal(Color.Red.ToArgb(), screen.GetPixel(p.X, p.Y).ToArgb()));
+            }
         }
 
         [Fact]

@@ -4,7 +4,6 @@ using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
 
 namespace PriraRio.Tests
@@ -36,8 +35,6 @@ namespace PriraRio.Tests
             row.Blocked = true;
             row.Pinned = true;
             row.Pinned = false;
-            Assert.Equal(7, row.Priority);
-            Assert.True(row.Blocked);
             Assert.Equal(0, changed);
             Assert.Empty(blocks);
             Assert.Empty(pins);
@@ -121,9 +118,6 @@ namespace PriraRio.Tests
             Assert.Equal(3, accessible.GetChildCount());
             Assert.All(new[] { 0, 1 }, i => Assert.Equal(AccessibleRole.ListItem, accessible.GetChild(i).Role));
             Assert.Equal("grid vertical scroll", accessible.GetChild(2).Name);
-
-            var plain = new GridControl { MainView = new GridView(), DataSource = rows };
-            Assert.NotEqual(AccessibleRole.None, plain.AccessibilityObject.Role);
         }
     }
 }

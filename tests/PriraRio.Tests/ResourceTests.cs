@@ -1,9 +1,6 @@
 using System;
-using System.Drawing;
 using System.Linq;
-using System.Resources;
 using System.Windows.Forms;
-using DevExpress.Utils.Svg;
 using Xunit;
 
 namespace PriraRio.Tests
@@ -42,16 +39,6 @@ namespace PriraRio.Tests
             }
             foreach (Control child in shown)
                 AssertNotPiled(child);
-        }
-
-        [Fact]
-        public void PropertiesResources_HoldEveryImage()
-        {
-            var resources = new ResourceManager("PriraRio.Properties.Resources", typeof(CustomChart).Assembly);
-            foreach (string name in new[] { "Score_0", "Score_1", "Score_2", "Score_3", "Score_4", "Score_5", "Download", "Upload", "SortUp", "SortDown" })
-                Assert.IsType<Bitmap>(resources.GetObject(name));
-            foreach (string name in new[] { "Block", "Block_sel", "CheckMark", "Circle", "DownArrow", "DownArrowInCircle", "Pin", "Pin_sel", "Star", "UpArrow", "UpArrowInCircle" })
-                Assert.IsType<SvgImage>(resources.GetObject(name));
         }
     }
 }

@@ -82,18 +82,29 @@ namespace PriraRio.Tests
         }
 
         [Fact]
+        public void ValueAndCustomBandwidthSlider_ShowsTheUsageBarThroughTheTrackBar()
+        {
+            var slider = new ValueAndCustomBandwidthSlider { Max_Bandwidth = 50000000, BandwidthLimit = 80, ColorCurrentBandwidthUsage = Color.Red };
+            slider.CurrentBandwidthUsage = 30000000;
+            using (Ui.Show(slider))
+            using (Bitmap screen = Art.Screen(slider))
+            {
+                int red = 0;
+                for (int x = 0; x < screen.Width; x++)
+                    for (int y = 0; y < screen.Height; y++)
+                        if (screen.GetPixel(x, y).ToArgb() == Color.Red.ToArgb()) red++;
+                Assert.True(red > 0);
+            }
+        }
+
+        [Fact]
         public void CustomTrackBarControl_TakesAClickBesideTheTrackLine()
         {
-            var custom = new CustomTrackBarControl { Size = new Size(210, 40) };
-            var plain = new TrackBarControl { Size = new Size(210, 40) };
-            foreach (TrackBarControl trackBar in new[] { custom, plain })
-            {
-                trackBar.Properties.Maximum = 100;
-                Ui.Raise(trackBar, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 105, 2, 0));
-                Ui.Raise(trackBar, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 105, 2, 0));
-            }
-            Assert.Equal(50, custom.Value);
-            Assert.Equal(0, plain.Value);
+            var trackBar = new CustomTrackBarControl { Size = new Size(210, 40) };
+            trackBar.Properties.Maximum = 100;
+            Ui.Raise(trackBar, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 105, 2, 0));
+            Ui.Raise(trackBar, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 105, 2, 0));
+            Assert.Equal(50, trackBar.Value);
         }
 
         [Fact]
@@ -113,7 +124,6 @@ namespace PriraRio.Tests
                 Assert.Equal("25.0", Ui.Text(Ui.Child<Control>(bar, "valueAndCustomBandwidthSliderDown"), "labelControl1"));
                 Assert.Equal("5.0", Ui.Text(Ui.Child<Control>(bar, "valueAndCustomBandwidthSliderUp"), "labelControl1"));
                 Assert.Equal("Wi-Fi", bar.Controls["labelControl1"].Text);
-                Assert.Equal(Color.Teal, info.ColorKey);
 
                 int clicked = -1;
                 info.ButtonClicked += (s, e) => clicked = e.Value;

@@ -39,6 +39,12 @@ namespace PriraRio.Tests
                 Assert.False(summary[1].Visible);
                 Assert.Equal(summary[0].Location.X + summary[0].Size.Width, summary.PreferredWidth);
                 Assert.Throws<IndexOutOfRangeException>(() => summary[3]);
+
+                // Growing again gives each bar its full height and the control room for them all.
+                summary.EnableDisplay(3);
+                Application.DoEvents();
+                Assert.Equal(3 * 44 + 10, summary.Height);
+                Assert.All(new[] { 0, 1, 2 }, i => Assert.Equal(44, summary[i].Size.Height));
             }
         }
     }

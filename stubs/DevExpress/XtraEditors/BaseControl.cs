@@ -192,7 +192,10 @@ namespace DevExpress.XtraEditors
 
         public AppearanceObject AppearancePressed { get; } = new AppearanceObject();
 
-        /// <summary>The appearance of the current state, filled in from the normal one and the control's font and colours.</summary>
+        /// <summary>
+        /// The appearance of the current state, filled in from the normal one and the control's
+        /// font and colours. Disabled text is grey unless AppearanceDisabled sets its colour.
+        /// </summary>
         internal AppearanceObject GetViewAppearance()
         {
             ObjectState state = State;
@@ -200,8 +203,21 @@ namespace DevExpress.XtraEditors
                 : state == ObjectState.Pressed ? AppearancePressed
                 : state == ObjectState.Hot ? AppearanceHovered
                 : Appearance;
-            Color foreColor = state == ObjectState.Disabled ? SystemColors.GrayText : ForeColor;
-            return AppearanceObject.Combine(Font, foreColor, stateAppearance, Appearance);
+            AppearanceObject view = AppearanceObject.Combine(Font, ForeColor, stateAppearance, Appearance);
+            if (state == ObjectState.Disabled && !AppearanceDisabled.Options.UseForeColor)
+                view.ForeColor = SystemColors.GrayText;
+            return view;
+        }
+
+        /// <summary>A disabled control shows the back colour of AppearanceDisabled where it sets one.</summary>
+        protected override void OnPaintBackground(PaintEventArgs e)
+        {
+            base.OnPaintBackground(e);
+            if (State == ObjectState.Disabled && AppearanceDisabled.Options.UseBackColor)
+            {
+                using (Brush brush = new SolidBrush(AppearanceDisabled.BackColor))
+                    e.Graphics.FillRectangle(brush, ClientRectangle);
+            }
         }
     }
 }

@@ -60,12 +60,18 @@ namespace DevExpress.XtraEditors
             EditValueChanged?.Invoke(this, EventArgs.Empty);
         }
 
-        /// <summary>The appearance of the current state (disabled, read-only, focused or normal), filled in from the normal one.</summary>
+        /// <summary>
+        /// The appearance of the current state (disabled, read-only, focused or normal), filled in
+        /// from the normal one. Disabled text is grey unless AppearanceDisabled sets its colour.
+        /// </summary>
         internal AppearanceObject GetViewAppearance()
         {
             EditProperties p = PropertiesCore;
             AppearanceObject state = !Enabled ? p.AppearanceDisabled : p.ReadOnly ? p.AppearanceReadOnly : Focused ? p.AppearanceFocused : p.Appearance;
-            return AppearanceObject.Combine(Font, Enabled ? ForeColor : SystemColors.GrayText, state, p.Appearance);
+            AppearanceObject view = AppearanceObject.Combine(Font, ForeColor, state, p.Appearance);
+            if (!Enabled && !p.AppearanceDisabled.Options.UseForeColor)
+                view.ForeColor = SystemColors.GrayText;
+            return view;
         }
 
         /// <summary>Draws the editor's border (none for NoBorder) in the appearance's border colour.</summary>

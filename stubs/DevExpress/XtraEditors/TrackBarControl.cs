@@ -24,7 +24,8 @@ namespace DevExpress.XtraEditors
     /// A click on the track line (ShouldUpdateValueFromPoint) or on the thumb, and a drag, set the
     /// value (UpdateValueFromPoint); so do the arrow keys and the mouse wheel, unless a MouseWheel
     /// handler marks its DXMouseEventArgs handled. While dragging, the value is shown in a tool
-    /// tip whose text BeforeShowValueToolTip handlers may change.
+    /// tip whose text BeforeShowValueToolTip handlers may change. Its background is transparent:
+    /// what its parent draws shows around the line and the thumb.
     /// </summary>
     public class TrackBarControl : BaseEdit
     {
@@ -34,6 +35,7 @@ namespace DevExpress.XtraEditors
         public TrackBarControl()
         {
             base.EditValue = 0;
+            BackColor = Color.Transparent;
         }
 
         public event TrackBarValueToolTipEventHandler BeforeShowValueToolTip;
