@@ -244,7 +244,7 @@ namespace PriraRio
 
                 if (iButtonCount == 1)
                 {
-                    _bButtonVisibleArray[0] = simpleButton1.Visible;
+                    _bButtonVisibleArray[0] = simpleButton1.Visible || simpleButton2_1.Visible || simpleButton2_2.Visible;
                 }
                 if (iButtonCount == 2)
                 {
@@ -391,8 +391,8 @@ namespace PriraRio
                 if (eventButtonClicked != null)
                 {
                     eventButtonClicked(this, new DataEventArgs<Object>(Data));
-                    _bButtonClickedArray[0] = false;
                 }
+                _bButtonClickedArray[0] = false;
             }
 
         }
@@ -405,8 +405,8 @@ namespace PriraRio
                 if (eventButtonClicked != null)
                 {
                     eventButtonClicked(this, new DataEventArgs<Object>(Data));
-                    _bButtonClickedArray[1] = false;
                 }
+                _bButtonClickedArray[1] = false;
             }
         }
         private void UpdateCheckBoxVisibility(bool bCheckboxVisible)

@@ -14,6 +14,7 @@ namespace PriraRio
   public delegate void BusyWork(object oData);
   private BusyWork _busyWork;
   private Object _oData;
+  private Exception _exceptionWork;
 
   public BusyMessageForm(BusyWork busyWork)
   {
@@ -21,12 +22,13 @@ namespace PriraRio
    InitializeComponent();
   }
   /// <summary>
-  /// Blocks until the work finishes. Blank text lets the image fill the form, and a null image lets
-  /// the text fill it.
+  /// Blocks until the work finishes, then rethrows here what the work threw. Blank text lets the
+  /// image fill the form, and a null image lets the text fill it.
   /// </summary>
   public void Show(Form formParent, string strText, Image image = null, bool bResizeToParent = false, object oData = null)
   {
    _oData = oData;
+   _exceptionWork = null;
 
    pictureBox1.Image = image;
    labelControl1.Text = strText;
@@ -70,13 +72,23 @@ namespace PriraRio
     this.ShowDialog(formParent);
     formTranslucent.Close();
    }
+   if (_exceptionWork != null)
+    System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(_exceptionWork).Throw();
   }
   
   #region Update / Event
   private void BusyWorkThread(Object pData)
   {
-   if (_busyWork != null)
-    _busyWork(_oData);
+   // What the work throws is kept for Show to rethrow, so the form still closes.
+   try
+   {
+    if (_busyWork != null)
+     _busyWork(_oData);
+   }
+   catch (Exception exception)
+   {
+    _exceptionWork = exception;
+   }
 
    // Close must run on the UI thread, so the worker marshals it through Invoke.
    if (InvokeRequired)

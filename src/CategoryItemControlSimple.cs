@@ -193,7 +193,7 @@ namespace PriraRio
                 // Example: height 40 and button height 12 give half 20, so the up button's top is
                 // (20 - 12) / 2 = 4 and the down button's top is 40 - 20 + 4 = 24.
                 var iNewTop = (iHalfHeight - control.Height) / 2;
-                control.Top = iNewTop > 0 ? iNewTop : control.Height;
+                control.Top = iNewTop > 0 ? iNewTop : 0;
             }
             else
             {

@@ -83,9 +83,10 @@ namespace PriraRio
             set
             {
                 labelControl_Description.Text = value;
-                // Text that is empty or only whitespace hides the label. The visibility change
-                // does not move the caption again until its size changes.
+                // Text that is empty or only whitespace hides the label, and the caption is laid
+                // out again for it.
                 labelControl_Description.Visible = (labelControl_Description.Text.Trim() == "") ? false : true;
+                labelControl_Text_SizeChanged(this, null);
             }
         }
 

@@ -118,7 +118,7 @@ namespace PriraRio
         {
             // The equality test stops a click or key release that leaves the value unchanged from
             // raising the event again.
-            if (!_bUpdatingTrackbar && BandwidthLimitChanged != null && _iCurrentBandwidthLimit != trackBarControl1.Value)
+            if (!_bUpdatingTrackbar && _iCurrentBandwidthLimit != trackBarControl1.Value)
             {
                 _iCurrentBandwidthLimit = trackBarControl1.Value;
 
@@ -153,6 +153,7 @@ namespace PriraRio
             {
                 Pen pen = new Pen(Color.SteelBlue);
                 e.Graphics.DrawRectangle(pen, recDisplay);
+                pen.Dispose();
             }
             solidBrush.Dispose();
 

@@ -9,7 +9,7 @@ namespace PriraRio
     {
         BITMASKString       = 0x000F,
         BITMASKButton       = 0x00F0,
-        BITMASKCheckbox     = 0x00F0
+        BITMASKCheckbox     = 0x0F00
     };
     
     /// <summary>

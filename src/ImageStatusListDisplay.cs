@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.Utils.Svg;
@@ -23,11 +24,12 @@ namespace PriraRio
         }
 
         /// <summary>
-        /// This rebuilds the row from scratch on every call. With no image or a count of zero or
-        /// less, the table is left empty.
+        /// This rebuilds the row from scratch on every call, disposing the old labels. With no image
+        /// or a count of zero or less, the table is left empty.
         /// </summary>
         private void UpdateDisplay()
         {
+            foreach (Control label in tableLayoutPanel1.Controls.Cast<Control>().ToList()) label.Dispose();
             tableLayoutPanel1.Controls.Clear();
 
         

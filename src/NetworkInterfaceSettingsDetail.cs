@@ -1,6 +1,7 @@
 using DevExpress.XtraEditors;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace PriraRio
@@ -83,13 +84,11 @@ namespace PriraRio
         // a list of the same types leaves the items alone.
         if (count != AdapterComboBoxEdit.Properties.Items.Count) {
           AdapterComboBoxEdit.Properties.Items.Clear();
-          int iSeq = 1;
           for (int idx = 0; idx < _listDeviceSettings.Count; idx++) {
             if (AdapterComboBoxEdit.Properties.Items.Contains(_listDeviceSettings[idx].Type)) {
-              // A repeated type gets a suffix from a shared counter. For example, three "Wi-Fi"
-              // entries become "Wi-Fi", "Wi-Fi 2" and "Wi-Fi 3".
-              AdapterComboBoxEdit.Properties.Items.Add(_listDeviceSettings[idx].Type + " " + (iSeq + 1));
-              iSeq++;
+              // A repeated type gets a suffix that counts that type alone. For example, three
+              // "Wi-Fi" entries become "Wi-Fi", "Wi-Fi 2" and "Wi-Fi 3".
+              AdapterComboBoxEdit.Properties.Items.Add(_listDeviceSettings[idx].Type + " " + (_listDeviceSettings.Take(idx + 1).Count(detail => detail.Type == _listDeviceSettings[idx].Type)));
             }
             else {
               AdapterComboBoxEdit.Properties.Items.Add(_listDeviceSettings[idx].Type);

@@ -226,21 +226,26 @@ namespace PriraRio
 					// An empty path leaves the current image in place rather than clearing it.
 					if (this._strImagePath != "")
 					{
-						// Image.FromFile keeps the file locked for as long as the image lives; in
-						// the resize branch this image is never disposed after the copy is made.
+						// Image.FromFile keeps the file locked for as long as the image lives, so in
+						// the resize branch it is disposed once the copy is made. The image shown
+						// before is disposed once replaced, as Dispose does.
 						System.Drawing.Image imageToDisplay = System.Drawing.Image.FromFile(this._strImagePath);
+						System.Drawing.Image imagePrevious = this.pictureBoxApplication.Image;
 
 						//	Resize if the Width or Height is bigger than out pictureBox
 						if (imageToDisplay.Width > this.pictureBoxApplication.Width || imageToDisplay.Height > this.pictureBoxApplication.Height)
 						{
 							this.pictureBoxApplication.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
 							this.pictureBoxApplication.Image = ResizeImage(imageToDisplay, this.pictureBoxApplication.Width, this.pictureBoxApplication.Height);
+							imageToDisplay.Dispose();
 						}
 						else
 						{
 							this.pictureBoxApplication.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
 							this.pictureBoxApplication.Image = imageToDisplay;
 						}
+						if (imagePrevious != null)
+							imagePrevious.Dispose();
 					}
 				}
 				catch (System.Exception)

@@ -183,14 +183,15 @@ namespace PriraRio
     }
 
     /// <summary>
-    /// Returns the internal list itself, so later updates change what the caller holds.
+    /// Returns a copy of the list taken under the lock, so later updates leave what the caller
+    /// holds alone.
     /// </summary>
     public List<INumericItem> GetDataSource()
     {
       List<INumericItem> listChartData;
       lock (_oLockListData)
       {
-        listChartData = _listData;
+        listChartData = new List<INumericItem>(_listData);
       }
       return listChartData;
     }

@@ -31,6 +31,8 @@ namespace PriraRio
 
             //update default color
             DevExpress.LookAndFeel.UserLookAndFeel.Default.StyleChanged += Default_StyleChanged;
+            // The default look and feel outlives this control, so the handler leaves it on dispose.
+            Disposed += (sender, e) => DevExpress.LookAndFeel.UserLookAndFeel.Default.StyleChanged -= Default_StyleChanged;
             // Called once directly so the current skin is applied before any style change is
             // raised.
             Default_StyleChanged(null, null);
@@ -100,7 +102,8 @@ namespace PriraRio
         public long MaximumValueDown
         {
             get { return _lMaximumValueDown; }
-            set { _lMaximumValueDown = value; }
+            // Clamped to at least 1 so the percentage division stays valid.
+            set { _lMaximumValueDown = value > 0 ? value : 1; }
         }
 
         public long CurrentValueDown

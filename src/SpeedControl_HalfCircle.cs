@@ -26,6 +26,8 @@ namespace PriraRio
         {
             InitializeComponent();
             DevExpress.LookAndFeel.UserLookAndFeel.Default.StyleChanged += new System.EventHandler(this.Default_StyleChanged);
+            // The default look and feel outlives this control, so the handler leaves it on dispose.
+            Disposed += (sender, e) => DevExpress.LookAndFeel.UserLookAndFeel.Default.StyleChanged -= new System.EventHandler(this.Default_StyleChanged);
             // The event only fires on later theme changes, so the current theme is applied once
             // here.
             Default_StyleChanged(null, null);

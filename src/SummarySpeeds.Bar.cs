@@ -89,7 +89,7 @@ namespace PriraRio
             }
         }
 
-        public int PreferredWidth => _arrraySpeedControl[_NumberEnabled - 1].Location.X + _arrraySpeedControl[_NumberEnabled - 1].Size.Width;
+        public int PreferredWidth => _NumberEnabled > 0 ? _arrraySpeedControl[_NumberEnabled - 1].Location.X + _arrraySpeedControl[_NumberEnabled - 1].Size.Width : 0;
 
         public ISpeedControlInfo this[int iIndex]
         {

@@ -40,6 +40,8 @@ namespace PriraRio
             InitializeComponent();
 
             UserLookAndFeel.Default.StyleChanged += Default_StyleChanged;
+            // The default look and feel outlives this control, so the handler leaves it on dispose.
+            Disposed += (sender, e) => UserLookAndFeel.Default.StyleChanged -= Default_StyleChanged;
             // Called once directly so the bar background follows the skin active at construction,
             // not only after the next style change.
             Default_StyleChanged(null, null);

@@ -135,5 +135,14 @@ namespace PriraRio.Tests
             Assert.Equal(Ui.Child<Control>(item, "labelControl_Image").Height, item.Height);
             Assert.True(item.Height < height);
         }
+
+        [Fact]
+        public void CategoryItemControlSimple_ArrangesTheButtonsInTheTopAndBottomHalves()
+        {
+            var item = new CategoryItemControlSimple { AutoSizeArrangeButtons = true };
+            item.Height = 40; // each half is as tall as a 20 px button
+            Assert.Equal(0, Ui.Child<Control>(item, "simpleButton_Up").Top);
+            Assert.Equal(20, Ui.Child<Control>(item, "simpleButton_Down").Top);
+        }
     }
 }

@@ -86,6 +86,8 @@ namespace PriraRio.Tests
             source.UpdateDataSource(samples, "Download", "Down");
             Assert.Equal(new[] { 0.0, 3.0, 5.0 }, source.GetDataSource().ConvertAll(item => item.Value));
             Assert.Equal(8.0, source.Sum());
+            // The list handed out before is the caller's own, so updates leave it as it was.
+            Assert.Equal(new[] { 0.0, 0.0, 3.0 }, items.ConvertAll(item => item.Value));
         }
     }
 }

@@ -63,6 +63,7 @@ namespace PriraRio.Tests
             item.ButtonTextArray = new[] { "Fix" };
             item.CheckBoxText = "Don't ask again";
             Assert.Equal(NotificationActionInfoType.StringOneButtonCheckbox, item.NotificationInfoType);
+            Assert.Equal((int)NotificationActionInfoType.Checkbox, (int)item.NotificationInfoType & (int)NotificationActionInfoType_Bitmasks.BITMASKCheckbox);
         }
 
         [Fact]

@@ -58,6 +58,11 @@ namespace PriraRio.Tests
             Assert.Equal("37", wheel.Text);
             Assert.Equal(Color.Teal, wheel.GetItemColor(0));
             Assert.Equal(Color.Teal, wheel.GetItemDisabledColor(0));
+
+            // An unknown link speed of 0 counts as 1, so any reading fills the wheel.
+            gauge.MaximumValueDown = 0;
+            gauge.CurrentValueDown = 5;
+            Assert.Equal(50, wheel.GetItemNumber(0));
         }
 
         [Fact]

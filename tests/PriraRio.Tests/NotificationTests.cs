@@ -164,5 +164,17 @@ namespace PriraRio.Tests
                 Assert.Equal("Saving", Ui.Text(busy, "labelControl1"));
             }
         }
+
+        [Fact]
+        public void BusyMessageForm_ClosesAndRethrowsWhatTheWorkThrows()
+        {
+            using (var parent = new Form())
+            {
+                parent.Show();
+                var busy = new BusyMessageForm(data => throw new InvalidOperationException("disk full"));
+                Assert.Equal("disk full", Assert.Throws<InvalidOperationException>(() => busy.Show(parent, "Saving")).Message);
+                Assert.False(busy.Visible);
+            }
+        }
     }
 }

@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Globalization;
 using System.Threading;
 using System.Windows.Forms;
+using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors;
 using KillerTypes;
 using Xunit;
@@ -79,6 +80,18 @@ namespace PriraRio.Tests
             Ui.Raise(trackBar, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
             Assert.Same(slider, sender);
             Assert.Equal(80, limit);
+        }
+
+        [Fact]
+        public void ValueAndCustomBandwidthSlider_LeavesTheStyleEventWhenDisposed()
+        {
+            var slider = new ValueAndCustomBandwidthSlider();
+            var inner = Ui.Child<CustomBandwidthSlider>(slider, "customBandwidthSlider1");
+            slider.Dispose();
+            inner.ColorBandwidthUsageBackground = Color.Red;
+            UserLookAndFeel.Default.Style = LookAndFeelStyle.Flat;
+            UserLookAndFeel.Default.Style = LookAndFeelStyle.Skin;
+            Assert.Equal(Color.Red, inner.ColorBandwidthUsageBackground);
         }
 
         [Fact]

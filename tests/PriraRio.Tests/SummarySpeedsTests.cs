@@ -45,6 +45,9 @@ namespace PriraRio.Tests
                 Application.DoEvents();
                 Assert.Equal(3 * 44 + 10, summary.Height);
                 Assert.All(new[] { 0, 1, 2 }, i => Assert.Equal(44, summary[i].Size.Height));
+
+                summary.EnableDisplay(0);
+                Assert.Equal(0, summary.PreferredWidth);
             }
         }
     }
