@@ -182,7 +182,7 @@ namespace PriraRio
 
             // check summation
             int iSum = 0;
-            foreach (int j in arrayiNumber) { iSum += (int)j; }
+            foreach (int j in arrayiNumber) { iSum += j; }
 
             // Scaling runs only when the sum exceeds 100, so a sum of 0 never reaches the
             // division. Integer division truncates: {50, 30, 40} sums to 120 and becomes {41, 25,
@@ -191,7 +191,7 @@ namespace PriraRio
             {
                 for (int i = 0; i < arrayiNumber.Length; i++)
                 {
-                    arrayiNumber_Past[i] = arrayiNumber[i] * 100 / (int)iSum;
+                    arrayiNumber_Past[i] = arrayiNumber[i] * 100 / iSum;
                 }
             }
 

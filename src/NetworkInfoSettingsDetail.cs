@@ -171,8 +171,7 @@ namespace PriraRio
                     ? this.comboBoxEdit_Networks.Properties.Items[iIndex].ToString()
                     : "";
 
-                INetworkDisplayInfo nd = this._listNetworks.Find(x => (x.Name == strNetworkName));
-                return nd;
+                return this._listNetworks.Find(x => (x.Name == strNetworkName));
             }
             set
             {

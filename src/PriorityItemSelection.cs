@@ -17,7 +17,7 @@ namespace PriraRio
     /// </summary>
     public class PriorityItemSelection : DevExpress.XtraEditors.XtraUserControl, IPriorityItemSelection
     {
-        int _iEnabledItems = 4;
+        int _iEnabledItems = _iMaxIEnabledItems;
         private const int _iMaxIEnabledItems = 4;
 
         List<RadioGroupItem> _listRadioGroupItem = new List<RadioGroupItem>();

@@ -73,7 +73,7 @@ namespace PriraRio
                     {
                         // Integer division: 3 rows get 33 each and 2 rows get 50. At zero enabled
                         // this branch never runs, so there is no division by zero.
-                        tableLayoutPanel1.RowStyles[i].Height = (float)(100 / _NumberEnabled);
+                        tableLayoutPanel1.RowStyles[i].Height = 100 / _NumberEnabled;
                     }
                     else
                     {

@@ -6,7 +6,7 @@ using Xunit;
 namespace PriraRio.Tests
 {
     /// <summary>
-    /// Rules that the controls' public calls once broke (issue 11): each test would fail again if
+    /// Rules that the controls' public calls once broke: each test would fail again if
     /// its fault came back.
     /// </summary>
     public class FaultTests
